@@ -106,11 +106,8 @@ public class Form2 : Form
 		{
 			// Read as Form1 reads its own fields: points become commas for the comma-decimal
 			// culture, and a missing or non-numeric line stays 0 so that Rasch reports it.
-			double rasst = 0.0;
-			if (i <= lines.Length && Versioned.IsNumeric(lines[i - 1].Replace(".", ",")))
-			{
-				rasst = Convert.ToDouble(lines[i - 1].Replace(".", ","));
-			}
+			string line = i <= lines.Length ? lines[i - 1].Replace(".", ",") : "";
+			double rasst = Versioned.IsNumeric(line) ? Convert.ToDouble(line) : 0.0;
 			Module1.M_l_p[i - 1] = rasst;
 			form.ListBox1.Items.Add("Расстояние до панели № " + Conversions.ToString(i) + " - " + Conversions.ToString(rasst) + " м. ");
 		}
