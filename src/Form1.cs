@@ -1122,7 +1122,7 @@ public class Form1 : Form
 
 		// Non-short-circuit & evaluates every operand, so Val runs even when the text is not
 		// numeric; Val then returns 0 and the range test still fails.
-		if (!(Versioned.IsNumeric(TextBox12.Text) & Conversion.Val(TextBox12.Text) > 1.0 & Conversion.Val(TextBox12.Text) < 5001.0))
+		if (!(Versioned.IsNumeric(TextBox12.Text) & Conversion.Val(TextBox12.Text) > 0.0 & Conversion.Val(TextBox12.Text) < 5001.0))
 		{
 			Interaction.MsgBox("Укажите протяженность линии (значения от 1 до 5000 м.", MsgBoxStyle.OkOnly, null);
 			TextBox12.Focus();
@@ -1562,7 +1562,7 @@ public class Form1 : Form
 		if (RadioButton12.Checked)
 		{
 			writer.WriteLine("Вся нагрузка равномерно распределена вдоль линии");
-			writer.WriteLine("Расстояние от селектора до первой панели: " + TextBox1.Text + " шт.");
+			writer.WriteLine("Расстояние от селектора до первой панели: " + TextBox1.Text + " м.");
 		}
 		if (RadioButton1.Checked)
 		{

@@ -146,6 +146,10 @@ public class Form1Tests
 		form.TextBox12.Text = "6000";
 		Assert.Equal(new[] { "Укажите протяженность линии (значения от 1 до 5000 м." }, Window.Answer(form.Button3.PerformClick));
 		Assert.Empty(form.ListBox3.Items);
+		form.RadioButton11.Checked = true;
+		form.TextBox12.Text = "1";
+		Assert.Empty(Window.Answer(form.Button3.PerformClick));
+		Assert.Contains("Сопротивление жилы провода 2 м. линии", Window.Results(form));
 		form.TextBox12.Text = "200";
 		form.TextBox4.Text = "медь";
 		Assert.Equal(new[] { "Укажите удельное сопротивление медной жилы провода" }, Window.Answer(() => form.RadioButton6.Checked = true));
@@ -168,6 +172,9 @@ public class Form1Tests
 		form.TextBox1.Text = "0";
 		Assert.Equal(distance, Window.Answer(form.Button3.PerformClick));
 		Assert.Empty(form.ListBox3.Items);
+		form.TextBox1.Text = "50";
+		Window.Answer(form.Button2.PerformClick);
+		Assert.Contains("Расстояние от селектора до первой панели: 50 м.", File.ReadAllText("Результаты расчета"));
 		form.RadioButton10.Checked = true;
 		Window.Scroll(form.HScrollBar2, 1);
 		Assert.Equal(new[] { "Для данного варианта расчета должно быть указано не менее 2-х панелей" }, Window.Answer(() => form.RadioButton12.Checked = true));
