@@ -1210,8 +1210,10 @@ public class Form1 : Form
 		// Ohm.
 		double rLine = 2.0 * Ro * Convert.ToDouble(TextBox12.Text) / sech;
 		ListBox3.Items.Add("Сопротивление жилы провода " + Conversions.ToString(2.0 * Convert.ToDouble(TextBox12.Text)) + " м. линии: " + Strings.Format(rLine, "0.00") + " Ом");
-		// 576 over power is U squared over P, the load resistance at 24 V; with the 9 W default
-		// this gives 64 Ohm.
+		// 576 over power is U squared over P, the load resistance at 24 V; the power is summed by
+		// RB_10 for the current panel count and version, e.g. 5 panels give 2.8 W and 205.71 Ohm.
+		RB_10(checked((int)Math.Round(Conversion.Val(TextBox12.Text))), checked((int)Math.Round(Conversion.Val(TextBox23.Text))));
+		Pngr = p_sum;
 		double rLoad = 576.0 / Pngr;
 		// Ratio of load drop to line drop at the allowed loss, e.g. 25% gives (100 - 25) / 25 = 3.
 		double kf = (100.0 - Convert.ToDouble(TextBox16.Text)) / Convert.ToDouble(TextBox16.Text);

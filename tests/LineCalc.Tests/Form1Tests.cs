@@ -51,7 +51,7 @@ public class Form1Tests
 		form.CheckBox1.Checked = true;
 		Assert.True(form.TextBox2.Enabled);
 		Assert.Empty(Window.Answer(form.Button3.PerformClick));
-		Assert.Equal("Потери по напряжению для сечения 0,71 мм.кв. составят: 15,03 %", form.ListBox3.Items[3]);
+		Assert.Equal("Потери по напряжению для сечения 0,71 мм.кв. составят: 5,22 %", form.ListBox3.Items[3]);
 	}
 
 	[Theory]
@@ -91,9 +91,11 @@ public class Form1Tests
 		form.RadioButton2.Checked = true;
 		Window.Answer(form.Button4.PerformClick);
 		Assert.Contains("5 шт. панелей: 2,44 Вт", Window.Results(form));
+		Assert.Contains("Сопротивление всей нагрузки: 236,07 Ом", Window.Results(form));
 		form.RadioButton3.Checked = true;
 		Window.Answer(form.Button4.PerformClick);
 		Assert.Contains("5 шт. панелей: 2,80 Вт", Window.Results(form));
+		Assert.Contains("Сопротивление всей нагрузки: 205,71 Ом", Window.Results(form));
 	}
 
 	[Fact]
@@ -103,7 +105,7 @@ public class Form1Tests
 		Assert.Empty(Window.Answer(form.Button3.PerformClick));
 		string brief = Window.Results(form);
 		Assert.StartsWith("Сопротивление жилы провода 400 м. линии: 38,29 Ом", brief);
-		Assert.Contains("Потери по напряжению для сечения 0,21 мм.кв. составят: 37,43 %", brief);
+		Assert.Contains("Потери по напряжению для сечения 0,21 мм.кв. составят: 15,69 %", brief);
 		Assert.Contains("Расстояние до панели № 5 - 200 м. ", brief);
 		Assert.DoesNotContain("Сопротивление 2-х жил", brief);
 		Assert.Empty(Window.Answer(form.Button4.PerformClick));
