@@ -1315,7 +1315,8 @@ public class Form1 : Form
 				// loss against a 25% limit gives 120 / 30 * 25 = 100 m.
 				double rasstPorog = Module1.M_l_p[t] / poteriUch[t] * dopusk;
 				ListBox3.Items.Add("На " + Conversions.ToString(t + 1) + " участке, расст., на котором падение напряж. превышает " + Conversions.ToString(dopusk) + "% - " + Strings.Format(rasstPorog, "0.0") + " м.");
-				double rKrit = 576.0 / (2.0 * Ro * kf * KR);
+				// kf is taken for the current threshold, e.g. 50% gives (100 - 50) / 50 = 1.
+				double rKrit = 576.0 / (2.0 * Ro * (100.0 - mnozh * Convert.ToDouble(TextBox16.Text)) / (mnozh * Convert.ToDouble(TextBox16.Text)) * KR);
 				double rasstKrit = rKrit * sech / p_sum;
 				ListBox3.Items.Add("Для " + Conversions.ToString(t + 1) + " панелей, критическое расстояние с падением " + Conversions.ToString(dopusk) + "% - " + Strings.Format(rasstKrit, "0.0") + " м.");
 				// After each section that exceeds the limit, the threshold steps up to the next

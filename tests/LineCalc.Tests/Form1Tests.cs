@@ -124,6 +124,7 @@ public class Form1Tests
 		string results = Window.Results(form);
 		Assert.Contains("На 1 участке, расст., на котором падение напряж. превышает 25%", results);
 		Assert.Contains("На 2 участке, расст., на котором падение напряж. превышает 50%", results);
+		Assert.Contains("Для 2 панелей, критическое расстояние с падением 50% - 1367,7 м.", results);
 		Assert.DoesNotContain("На 3 участке", results);
 	}
 
