@@ -1128,6 +1128,18 @@ public class Form1 : Form
 			TextBox12.Focus();
 			return;
 		}
+		// A typed resistivity is read again and corrected for the temperature, so a value changed
+		// after RadioButton6 was checked is the one used.
+		if (RadioButton6.Checked)
+		{
+			HScrollBar1_Scroll(HScrollBar1, null);
+			if (!Versioned.IsNumeric(TextBox4.Text))
+			{
+				Interaction.MsgBox("Укажите удельное сопротивление медной жилы провода", MsgBoxStyle.OkOnly, null);
+				TextBox4.Focus();
+				return;
+			}
+		}
 		if (!Versioned.IsNumeric(TextBox13.Text))
 		{
 			Interaction.MsgBox("Укажите удельное сопротивление медной жилы провода", MsgBoxStyle.OkOnly, null);
@@ -1331,7 +1343,8 @@ public class Form1 : Form
 	private void HScrollBar1_Scroll(object sender, ScrollEventArgs e)
 	{
 		TextBox15.Text = Conversions.ToString(HScrollBar1.Value);
-		if (RadioButton6.Checked)
+		TextBox4.Text = TextBox4.Text.Replace(".", ",");
+		if (RadioButton6.Checked & Versioned.IsNumeric(TextBox4.Text))
 		{
 			double ro20 = Convert.ToDouble(TextBox4.Text);
 			Ro = ro20 * (1.0 + 0.0039 * (Convert.ToDouble(TextBox15.Text) - 20.0));

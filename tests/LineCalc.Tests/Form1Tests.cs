@@ -15,6 +15,12 @@ public class Form1Tests
 		form.TextBox4.Text = "0.0175";
 		form.RadioButton6.Checked = true;
 		Assert.Equal("0,0195", form.TextBox13.Text);
+		form.TextBox4.Text = "0.03";
+		Assert.Empty(Window.Answer(form.Button3.PerformClick));
+		Assert.Equal("0,0335", form.TextBox13.Text);
+		form.TextBox4.Text = "0.02";
+		Window.Scroll(form.HScrollBar1, 50);
+		Assert.Equal("0,0223", form.TextBox13.Text);
 		form.RadioButton5.Checked = true;
 		Assert.Equal("0,0201", form.TextBox13.Text);
 	}
@@ -157,6 +163,9 @@ public class Form1Tests
 		form.TextBox4.Text = "медь";
 		Assert.Equal(new[] { "Укажите удельное сопротивление медной жилы провода" }, Window.Answer(() => form.RadioButton6.Checked = true));
 		Assert.Equal("0,0201", form.TextBox13.Text);
+		Assert.Equal(new[] { "Укажите удельное сопротивление медной жилы провода" }, Window.Answer(form.Button3.PerformClick));
+		Assert.Empty(form.ListBox3.Items);
+		Window.Answer(() => form.RadioButton5.Checked = true);
 		form.CheckBox1.Checked = true;
 		form.TextBox2.Text = "0";
 		Assert.Equal(new[] { "Укажите сечение жилы дополнительного провода - значение в мм.кв." }, Window.Answer(form.Button3.PerformClick));
