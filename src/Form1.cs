@@ -1497,6 +1497,7 @@ public class Form1 : Form
 	{
 		Form2 dialog = new Form2();
 		dialog.ShowDialog();
+		dialog.Dispose();
 	}
 
 	/// <summary>
