@@ -1668,14 +1668,14 @@ public class Form1 : Form
 		}
 		else
 		{
-			S = Convert.ToDouble(TextBox5.Text);
+			S = Convert.ToDouble(TextBox5.Text.Replace(".", ","));
 			TextBox6.Text = Strings.Format(Math.Pow(4.0 * S / Math.PI, 0.5), "0.00");
 		}
 	}
 
 	private void RadioButton13_CheckedChanged(object sender, EventArgs e)
 	{
-		D = Convert.ToDouble(TextBox6.Text);
+		D = Convert.ToDouble(TextBox6.Text.Replace(".", ","));
 		TextBox5.Enabled = false;
 		TextBox6.Enabled = true;
 		// Area from diameter, S = pi d squared / 4, e.g. 0.52 mm gives 0.21 mm squared.

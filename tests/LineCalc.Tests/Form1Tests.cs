@@ -84,9 +84,9 @@ public class Form1Tests
 		form.RadioButton13.Checked = true;
 		Assert.Equal("2,00", form.TextBox6.Text);
 		Assert.True(form.TextBox6.Enabled);
-		form.TextBox6.Text = "1";
+		form.TextBox6.Text = "0.52";
 		form.RadioButton14.Checked = true;
-		Assert.Equal("0,79", form.TextBox5.Text);
+		Assert.Equal("0,21", form.TextBox5.Text);
 		Assert.True(form.TextBox5.Enabled);
 	}
 
