@@ -1154,7 +1154,7 @@ public class Form1 : Form
 		}
 		// Rounded to a whole percent, so 12.6 in TextBox16 is compared as 13; mnozh starts at 1
 		// and only grows inside the section loop.
-		int dopusk = checked((int)Math.Round(mnozh * Conversion.Val(TextBox16.Text)));
+		int dopusk = checked((int)Math.Round(mnozh * Convert.ToDouble(TextBox16.Text)));
 		if (!(Convert.ToDouble(TextBox13.Text) > 0.0 & Convert.ToDouble(TextBox13.Text) < 2.0))
 		{
 			Interaction.MsgBox("Укажите удельное сопротивление жилы провода", MsgBoxStyle.OkOnly, null);
@@ -1335,7 +1335,7 @@ public class Form1 : Form
 				// multiple of TextBox16, e.g. 25% then 50% then 75%, so later sections are
 				// reported against a higher bar.
 				mnozh = checked(mnozh + 1);
-				dopusk = checked((int)Math.Round(mnozh * Conversion.Val(TextBox16.Text)));
+				dopusk = checked((int)Math.Round(mnozh * Convert.ToDouble(TextBox16.Text)));
 			}
 		}
 	}

@@ -132,6 +132,9 @@ public class Form1Tests
 		Assert.Contains("На 2 участке, расст., на котором падение напряж. превышает 50%", results);
 		Assert.Contains("Для 2 панелей, критическое расстояние с падением 50% - 1367,7 м.", results);
 		Assert.DoesNotContain("На 3 участке", results);
+		form.TextBox16.Text = "12,6";
+		Window.Answer(form.Button3.PerformClick);
+		Assert.Contains("На 1 участке, расст., на котором падение напряж. превышает 13%", Window.Results(form));
 	}
 
 	[Fact]
