@@ -1327,15 +1327,15 @@ public class Form1 : Form
 				// loss against a 25% limit gives 120 / 30 * 25 = 100 m.
 				double rasstPorog = Module1.M_l_p[t] / poteriUch[t] * dopusk;
 				ListBox3.Items.Add("На " + Conversions.ToString(t + 1) + " участке, расст., на котором падение напряж. превышает " + Conversions.ToString(dopusk) + "% - " + Strings.Format(rasstPorog, "0.0") + " м.");
-				// kf is taken for the current threshold, e.g. 50% gives (100 - 50) / 50 = 1.
-				double rKrit = 576.0 / (2.0 * Ro * (100.0 - mnozh * Convert.ToDouble(TextBox16.Text)) / (mnozh * Convert.ToDouble(TextBox16.Text)) * KR);
+				double rKrit = 576.0 / (2.0 * Ro * kf * KR);
 				double rasstKrit = rKrit * sech / p_sum;
 				ListBox3.Items.Add("Для " + Conversions.ToString(t + 1) + " панелей, критическое расстояние с падением " + Conversions.ToString(dopusk) + "% - " + Strings.Format(rasstKrit, "0.0") + " м.");
 				// After each section that exceeds the limit, the threshold steps up to the next
 				// multiple of TextBox16, e.g. 25% then 50% then 75%, so later sections are
-				// reported against a higher bar.
+				// reported against a higher bar; kf follows it, e.g. 50% gives (100 - 50) / 50 = 1.
 				mnozh = checked(mnozh + 1);
 				dopusk = checked((int)Math.Round(mnozh * Convert.ToDouble(TextBox16.Text)));
+				kf = (100.0 - mnozh * Convert.ToDouble(TextBox16.Text)) / (mnozh * Convert.ToDouble(TextBox16.Text));
 			}
 		}
 	}
