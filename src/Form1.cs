@@ -76,10 +76,7 @@ public class Form1 : Form
 	{
 		try
 		{
-			if (!disposing || components == null)
-			{
-			}
-			else
+			if (disposing && components != null)
 			{
 				components.Dispose();
 			}

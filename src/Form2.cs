@@ -24,10 +24,7 @@ public class Form2 : Form
 	{
 		try
 		{
-			if (!disposing || components == null)
-			{
-			}
-			else
+			if (disposing && components != null)
 			{
 				components.Dispose();
 			}
