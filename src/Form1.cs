@@ -64,9 +64,9 @@ public class Form1 : Form
 	public Form1()
 	{
 		base.Load += Form1_Load;
-		Naimen = new string[31];
-		Sprov = new double[31];
-		Rprov = new double[31];
+		Naimen = new string[razm + 1];
+		Sprov = new double[razm + 1];
+		Rprov = new double[razm + 1];
 		M_p_p = new double[33];
 		InitializeComponent();
 	}
