@@ -1397,7 +1397,7 @@ public class Form1 : Form
 		{
 			// Panel i sits at i/kol_vo of the given length, so the last one always lands at
 			// ras_st.
-			double rasst = (double)ras_st / (double)kol_vo * i;
+			double rasst = (double)ras_st / kol_vo * i;
 			if (kol_vo < 3)
 			{
 				moment += rasst * P_na;
