@@ -1197,7 +1197,7 @@ public class Form1 : Form
 			if (!(Versioned.IsNumeric(TextBox1.Text) && Convert.ToDouble(TextBox1.Text) > 0.0 && Convert.ToDouble(TextBox1.Text) < 1001.0))
 			{
 				Interaction.MsgBox("Укажите расстояние до первой панели (Значения от 1 до 1000 м.", MsgBoxStyle.OkOnly, null);
-				TextBox1.Text = Conversions.ToString(15);
+				TextBox1.Text = "15";
 				TextBox1.Focus();
 				return;
 			}
@@ -1480,7 +1480,7 @@ public class Form1 : Form
 		else if (!(Versioned.IsNumeric(TextBox1.Text) & Conversion.Val(TextBox1.Text) > 0.0 & Conversion.Val(TextBox1.Text) < 1001.0))
 		{
 			Interaction.MsgBox("Укажите расстояние до первой панели (Значения от 1 до 1000 м.", MsgBoxStyle.OkOnly, null);
-			TextBox1.Text = Conversions.ToString(15);
+			TextBox1.Text = "15";
 			TextBox1.Focus();
 		}
 		else
