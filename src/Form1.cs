@@ -1582,8 +1582,7 @@ public class Form1 : Form
 		{
 			writer.WriteLine("Известны расстояния до абонентских панелей:");
 			// Copies the distance lines shown in ListBox1 for the exact-distance mode.
-			int lastPanel = ListBox1.Items.Count - 1;
-			for (int i = 0; i <= lastPanel; i++)
+			for (int i = 0; i < ListBox1.Items.Count; i++)
 			{
 				writer.WriteLine(ListBox1.Items[i]);
 			}
@@ -1601,8 +1600,7 @@ public class Form1 : Form
 			writer.WriteLine("Результаты подробного расчета:");
 		}
 		writer.WriteLine("-------------------------------");
-		int lastLine = ListBox3.Items.Count - 1;
-		for (int i = 0; i <= lastLine; i++)
+		for (int i = 0; i < ListBox3.Items.Count; i++)
 		{
 			writer.WriteLine(ListBox3.Items[i]);
 		}
