@@ -1073,14 +1073,14 @@ public class Form1 : Form
 		Pngr = 9.0;
 		for (int i = 0; i <= 32; i++)
 		{
-			// P_nd is still 0 here because it is set only further down, so every entry of M_p_p
-			// starts at 0.
+			// RadioButton3's CheckedChanged already set P_nd when InitializeComponent checked it, so
+			// every entry of M_p_p starts at P_nd1.
 			M_p_p[i] = P_nd;
 			Module1.M_l_p[i] = 0.0;
 		}
 		Module1.Fl_RB1 = false;
-		// This default matches the preselected RadioButton3; its CheckedChanged handler does not
-		// fire at startup.
+		// This default matches the preselected RadioButton3, whose CheckedChanged handler has
+		// already set the same values.
 		P_nd = P_nd1;
 		P_na = P_na1;
 	}
@@ -1435,8 +1435,8 @@ public class Form1 : Form
 		double rasst = 0.0;
 		p_sum = 0.0;
 		double first = Conversion.Val(TextBox1.Text);
-		// For kol_vo of 1 this is an integer division by zero and throws;
-		// RadioButton12_CheckedChanged checks for at least 2 panels before calling.
+		// For kol_vo of 1 this divides a double by zero, which does not throw; the step is unused,
+		// as fewer than 3 panels take the first branch below.
 		double shag = (ras_st - first) / checked(kol_vo - 1);
 		for (int i = 1; i <= kol_vo; i++)
 		{
