@@ -164,7 +164,7 @@ public class Form1 : Form
 		this.GroupBox1.SuspendLayout();
 		this.GroupBox3.SuspendLayout();
 		base.SuspendLayout();
-		this.ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[1] { this.ФайлToolStripMenuItem });
+		this.ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.ФайлToolStripMenuItem });
 		this.ContextMenuStrip1.Name = "ContextMenuStrip1";
 		this.ContextMenuStrip1.Size = new System.Drawing.Size(115, 28);
 		this.ФайлToolStripMenuItem.Name = "ФайлToolStripMenuItem";
